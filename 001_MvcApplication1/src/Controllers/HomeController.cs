@@ -29,10 +29,9 @@ namespace MvcApplication1.Controllers
         {
             // The transaction values are fixed test data, and the bank is always TEJARAT, so every
             // request checks the same transaction.
-            string[] obj = Verification.doVerify("TestMer09","12235469", "1348031806", "1000", "Rial",
-                "YOUR_HASHED_PASSWORD", "noComment", false, "192.168.18.15", "test_user", "YOUR_PASSWORD","YOUR_MERCHANT_KEY", Bank.TEJARAT);
             // The string array from the bank becomes the view model.
-            return View(obj);
+            return View(Verification.doVerify("TestMer09","12235469", "1348031806", "1000", "Rial",
+                "YOUR_HASHED_PASSWORD", "noComment", false, "192.168.18.15", "test_user", "YOUR_PASSWORD","YOUR_MERCHANT_KEY", Bank.TEJARAT));
         }
     }
 }
